@@ -18,9 +18,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// Injected through the property; a call made before it is set throws inside try and is
         /// swallowed, showing up only as a failed result.
         /// </summary>
-        private Galvefen.DAL.Interface.Frtb.IFrtbCurvecategoryDALServer ifrtbCurvecategoryDALServer;
+        private Ats.DAL.Interface.Frtb.IFrtbCurvecategoryDALServer ifrtbCurvecategoryDALServer;
 
-        public Galvefen.DAL.Interface.Frtb.IFrtbCurvecategoryDALServer IFrtbCurvecategoryDALServer
+        public Ats.DAL.Interface.Frtb.IFrtbCurvecategoryDALServer IFrtbCurvecategoryDALServer
         {
             get { return ifrtbCurvecategoryDALServer; }
             set { ifrtbCurvecategoryDALServer = value; }
@@ -29,12 +29,12 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// Returns true only when CheckResult accepts the response header; an exception is logged
         /// and gives false.
         /// </summary>
-        public bool Insert_FrtbCurvecategory(Galvefen.Model.Frtb.FrtbCurvecategory po)
+        public bool Insert_FrtbCurvecategory(Ats.Model.Frtb.FrtbCurvecategory po)
         {
             bool flag = false;
             try
             {
-                Galvefen.Foundation.Message.GalvefenMsg<Galvefen.Model.Frtb.FrtbCurvecategory> aMsg = ifrtbCurvecategoryDALServer.Insert(po);
+                Ats.Foundation.Message.AtsMsg<Ats.Model.Frtb.FrtbCurvecategory> aMsg = ifrtbCurvecategoryDALServer.Insert(po);
                 if (WebServicesHelper.CheckResult(aMsg.Header))
                 {
                     flag = true;
@@ -49,15 +49,15 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// <summary>
         /// Deletes by Curvecategoryid alone; the other fields of po are ignored.
         /// </summary>
-        public bool Delete_FrtbCurvecategory(Galvefen.Model.Frtb.FrtbCurvecategory po)
+        public bool Delete_FrtbCurvecategory(Ats.Model.Frtb.FrtbCurvecategory po)
         {
             bool flag = false;
             try
             {
-                Galvefen.Foundation.Condition.Condition co = new Galvefen.Foundation.Condition.Condition();
+                Ats.Foundation.Condition.Condition co = new Ats.Foundation.Condition.Condition();
                 co.TableName = @"FrtbCurvecategory";
                 co.AndCondition(@"Curvecategoryid",po.Curvecategoryid);
-                Galvefen.Foundation.Message.GalvefenMsg<Galvefen.Model.Frtb.FrtbCurvecategory> aMsg = ifrtbCurvecategoryDALServer.Delete(co);
+                Ats.Foundation.Message.AtsMsg<Ats.Model.Frtb.FrtbCurvecategory> aMsg = ifrtbCurvecategoryDALServer.Delete(co);
                 if (WebServicesHelper.CheckResult(aMsg.Header))
                 {
                     flag = true;
@@ -73,15 +73,15 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// The row is matched on Curvecategoryid from po, so that key must already be set and is
         /// used as the filter, not as a value to change.
         /// </summary>
-        public bool Update_FrtbCurvecategory(Galvefen.Model.Frtb.FrtbCurvecategory po)
+        public bool Update_FrtbCurvecategory(Ats.Model.Frtb.FrtbCurvecategory po)
         {
             bool flag = false;
             try
             {
-                Galvefen.Foundation.Condition.Condition co = new Galvefen.Foundation.Condition.Condition();
+                Ats.Foundation.Condition.Condition co = new Ats.Foundation.Condition.Condition();
                 co.TableName = @"FrtbCurvecategory";
                 co.AndCondition(@"Curvecategoryid",po.Curvecategoryid);
-                Galvefen.Foundation.Message.GalvefenMsg<Galvefen.Model.Frtb.FrtbCurvecategory> aMsg = ifrtbCurvecategoryDALServer.Update(po, co);
+                Ats.Foundation.Message.AtsMsg<Ats.Model.Frtb.FrtbCurvecategory> aMsg = ifrtbCurvecategoryDALServer.Update(po, co);
                 if (WebServicesHelper.CheckResult(aMsg.Header))
                 {
                     flag = true;
@@ -96,14 +96,14 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// <summary>
         /// Unfiltered read of the whole table.
         /// </summary>
-        public List<Galvefen.Model.Frtb.FrtbCurvecategory> SelectFrtbCurvecategory()
+        public List<Ats.Model.Frtb.FrtbCurvecategory> SelectFrtbCurvecategory()
         {
-            List<Galvefen.Model.Frtb.FrtbCurvecategory> li = new List<Galvefen.Model.Frtb.FrtbCurvecategory>();
+            List<Ats.Model.Frtb.FrtbCurvecategory> li = new List<Ats.Model.Frtb.FrtbCurvecategory>();
             try
             {
-                Galvefen.Foundation.Condition.Condition co = new Galvefen.Foundation.Condition.Condition();
+                Ats.Foundation.Condition.Condition co = new Ats.Foundation.Condition.Condition();
                 co.TableName = @"FrtbCurvecategory";
-                Galvefen.Foundation.Message.GalvefenMsg<List<Galvefen.Model.Frtb.FrtbCurvecategory>> aMsg = ifrtbCurvecategoryDALServer.Select(co);
+                Ats.Foundation.Message.AtsMsg<List<Ats.Model.Frtb.FrtbCurvecategory>> aMsg = ifrtbCurvecategoryDALServer.Select(co);
                 if (WebServicesHelper.CheckResult(aMsg.Header))
                 {
                     li = aMsg.Body;
@@ -119,7 +119,7 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
             // null.
             if (li == null)
             {
-                li = new List<Galvefen.Model.Frtb.FrtbCurvecategory>();
+                li = new List<Ats.Model.Frtb.FrtbCurvecategory>();
             }
             return li;
         }
@@ -128,12 +128,12 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// The caller's condition is passed on as is. The count is read from the "Counts" key of
         /// the body; if that key is missing the lookup throws, and the result falls back to 0.
         /// </summary>
-        public int SelectFrtbCurvecategoryCount(Galvefen.Foundation.Condition.Condition co)
+        public int SelectFrtbCurvecategoryCount(Ats.Foundation.Condition.Condition co)
         {
             int counts = 0;
             try
             {
-                Galvefen.Foundation.Message.GalvefenMsg<Dictionary<string,int>> aMsg = ifrtbCurvecategoryDALServer.SelectCount(co);
+                Ats.Foundation.Message.AtsMsg<Dictionary<string,int>> aMsg = ifrtbCurvecategoryDALServer.SelectCount(co);
                 if (WebServicesHelper.CheckResult(aMsg.Header))
                 {
                     counts = aMsg.Body["Counts"];
@@ -150,12 +150,12 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// Paging is set entirely by the caller's condition; a failure gives an empty list,
         /// indistinguishable from an empty page.
         /// </summary>
-        public List<Galvefen.Model.Frtb.FrtbCurvecategory> SelectFrtbCurvecategoryPage(Galvefen.Foundation.Condition.Condition co)
+        public List<Ats.Model.Frtb.FrtbCurvecategory> SelectFrtbCurvecategoryPage(Ats.Foundation.Condition.Condition co)
         {
-            List<Galvefen.Model.Frtb.FrtbCurvecategory> li = new List<Galvefen.Model.Frtb.FrtbCurvecategory>();
+            List<Ats.Model.Frtb.FrtbCurvecategory> li = new List<Ats.Model.Frtb.FrtbCurvecategory>();
             try
             {
-                Galvefen.Foundation.Message.GalvefenMsg<List<Galvefen.Model.Frtb.FrtbCurvecategory>> aMsg = ifrtbCurvecategoryDALServer.SelectPage(co);
+                Ats.Foundation.Message.AtsMsg<List<Ats.Model.Frtb.FrtbCurvecategory>> aMsg = ifrtbCurvecategoryDALServer.SelectPage(co);
                 if (WebServicesHelper.CheckResult(aMsg.Header))
                 {
                     li = aMsg.Body;
@@ -167,7 +167,7 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
             }
             if (li == null)
             {
-                li = new List<Galvefen.Model.Frtb.FrtbCurvecategory>();
+                li = new List<Ats.Model.Frtb.FrtbCurvecategory>();
             }
             return li;
         }
@@ -175,18 +175,18 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// Despite the name, the lookup matches shortName against Curvecategoryid. A null or empty
         /// value skips the query and returns null.
         /// </summary>
-        public Galvefen.Model.Frtb.FrtbCurvecategory SelectFrtbCurvecategoryByShortName(string shortName)
+        public Ats.Model.Frtb.FrtbCurvecategory SelectFrtbCurvecategoryByShortName(string shortName)
         {
-            Galvefen.Model.Frtb.FrtbCurvecategory obj = null;
-            List<Galvefen.Model.Frtb.FrtbCurvecategory> li = new List<Galvefen.Model.Frtb.FrtbCurvecategory>();
+            Ats.Model.Frtb.FrtbCurvecategory obj = null;
+            List<Ats.Model.Frtb.FrtbCurvecategory> li = new List<Ats.Model.Frtb.FrtbCurvecategory>();
             if (!string.IsNullOrEmpty(shortName))
             {
                 try
                 {
-                    Galvefen.Foundation.Condition.Condition co = new Galvefen.Foundation.Condition.Condition();
+                    Ats.Foundation.Condition.Condition co = new Ats.Foundation.Condition.Condition();
                     co.TableName = @"FrtbCurvecategory";
                     co.AndCondition(@"Curvecategoryid",shortName);
-                    Galvefen.Foundation.Message.GalvefenMsg<List<Galvefen.Model.Frtb.FrtbCurvecategory>> aMsg = ifrtbCurvecategoryDALServer.Select(co);
+                    Ats.Foundation.Message.AtsMsg<List<Ats.Model.Frtb.FrtbCurvecategory>> aMsg = ifrtbCurvecategoryDALServer.Select(co);
                     if (WebServicesHelper.CheckResult(aMsg.Header))
                     {
                         li = aMsg.Body;
@@ -213,9 +213,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// <summary>
         /// Injected like the category DAL; unset, every call fails quietly.
         /// </summary>
-        private Galvefen.DAL.Interface.Frtb.IFrtbCurveratesDALServer ifrtbCurveratesDALServer;
+        private Ats.DAL.Interface.Frtb.IFrtbCurveratesDALServer ifrtbCurveratesDALServer;
 
-        public Galvefen.DAL.Interface.Frtb.IFrtbCurveratesDALServer IFrtbCurveratesDALServer
+        public Ats.DAL.Interface.Frtb.IFrtbCurveratesDALServer IFrtbCurveratesDALServer
         {
             get { return ifrtbCurveratesDALServer; }
             set { ifrtbCurveratesDALServer = value; }
@@ -223,12 +223,12 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// <summary>
         /// True only when CheckResult accepts the header.
         /// </summary>
-        public bool Insert_FrtbCurverates(Galvefen.Model.Frtb.FrtbCurverates po)
+        public bool Insert_FrtbCurverates(Ats.Model.Frtb.FrtbCurverates po)
         {
             bool flag = false;
             try
             {
-                Galvefen.Foundation.Message.GalvefenMsg<Galvefen.Model.Frtb.FrtbCurverates> aMsg = ifrtbCurveratesDALServer.Insert(po);
+                Ats.Foundation.Message.AtsMsg<Ats.Model.Frtb.FrtbCurverates> aMsg = ifrtbCurveratesDALServer.Insert(po);
                 if (WebServicesHelper.CheckResult(aMsg.Header))
                 {
                     flag = true;
@@ -243,15 +243,15 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// <summary>
         /// Deletes by Curveid alone; the other fields of po play no part.
         /// </summary>
-        public bool Delete_FrtbCurverates(Galvefen.Model.Frtb.FrtbCurverates po)
+        public bool Delete_FrtbCurverates(Ats.Model.Frtb.FrtbCurverates po)
         {
             bool flag = false;
             try
             {
-                Galvefen.Foundation.Condition.Condition co = new Galvefen.Foundation.Condition.Condition();
+                Ats.Foundation.Condition.Condition co = new Ats.Foundation.Condition.Condition();
                 co.TableName = @"FrtbCurverates";
                 co.AndCondition(@"Curveid",po.Curveid);
-                Galvefen.Foundation.Message.GalvefenMsg<Galvefen.Model.Frtb.FrtbCurverates> aMsg = ifrtbCurveratesDALServer.Delete(co);
+                Ats.Foundation.Message.AtsMsg<Ats.Model.Frtb.FrtbCurverates> aMsg = ifrtbCurveratesDALServer.Delete(co);
                 if (WebServicesHelper.CheckResult(aMsg.Header))
                 {
                     flag = true;
@@ -266,15 +266,15 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// <summary>
         /// Matched on po.Curveid, which must be set beforehand.
         /// </summary>
-        public bool Update_FrtbCurverates(Galvefen.Model.Frtb.FrtbCurverates po)
+        public bool Update_FrtbCurverates(Ats.Model.Frtb.FrtbCurverates po)
         {
             bool flag = false;
             try
             {
-                Galvefen.Foundation.Condition.Condition co = new Galvefen.Foundation.Condition.Condition();
+                Ats.Foundation.Condition.Condition co = new Ats.Foundation.Condition.Condition();
                 co.TableName = @"FrtbCurverates";
                 co.AndCondition(@"Curveid",po.Curveid);
-                Galvefen.Foundation.Message.GalvefenMsg<Galvefen.Model.Frtb.FrtbCurverates> aMsg = ifrtbCurveratesDALServer.Update(po, co);
+                Ats.Foundation.Message.AtsMsg<Ats.Model.Frtb.FrtbCurverates> aMsg = ifrtbCurveratesDALServer.Update(po, co);
                 if (WebServicesHelper.CheckResult(aMsg.Header))
                 {
                     flag = true;
@@ -289,14 +289,14 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// <summary>
         /// Errors go to the console only, and a null body becomes an empty list.
         /// </summary>
-        public List<Galvefen.Model.Frtb.FrtbCurverates> SelectFrtbCurverates()
+        public List<Ats.Model.Frtb.FrtbCurverates> SelectFrtbCurverates()
         {
-            List<Galvefen.Model.Frtb.FrtbCurverates> li = new List<Galvefen.Model.Frtb.FrtbCurverates>();
+            List<Ats.Model.Frtb.FrtbCurverates> li = new List<Ats.Model.Frtb.FrtbCurverates>();
             try
             {
-                Galvefen.Foundation.Condition.Condition co = new Galvefen.Foundation.Condition.Condition();
+                Ats.Foundation.Condition.Condition co = new Ats.Foundation.Condition.Condition();
                 co.TableName = @"FrtbCurverates";
-                Galvefen.Foundation.Message.GalvefenMsg<List<Galvefen.Model.Frtb.FrtbCurverates>> aMsg = ifrtbCurveratesDALServer.Select(co);
+                Ats.Foundation.Message.AtsMsg<List<Ats.Model.Frtb.FrtbCurverates>> aMsg = ifrtbCurveratesDALServer.Select(co);
                 if (WebServicesHelper.CheckResult(aMsg.Header))
                 {
                     li = aMsg.Body;
@@ -308,7 +308,7 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
             }
             if (li == null)
             {
-                li = new List<Galvefen.Model.Frtb.FrtbCurverates>();
+                li = new List<Ats.Model.Frtb.FrtbCurverates>();
             }
             return li;
         }
@@ -316,12 +316,12 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// <summary>
         /// Reads the "Counts" entry and falls back to 0 on any failure.
         /// </summary>
-        public int SelectFrtbCurveratesCount(Galvefen.Foundation.Condition.Condition co)
+        public int SelectFrtbCurveratesCount(Ats.Foundation.Condition.Condition co)
         {
             int counts = 0;
             try
             {
-                Galvefen.Foundation.Message.GalvefenMsg<Dictionary<string,int>> aMsg = ifrtbCurveratesDALServer.SelectCount(co);
+                Ats.Foundation.Message.AtsMsg<Dictionary<string,int>> aMsg = ifrtbCurveratesDALServer.SelectCount(co);
                 if (WebServicesHelper.CheckResult(aMsg.Header))
                 {
                     counts = aMsg.Body["Counts"];
@@ -334,12 +334,12 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
             return counts;
         }
 
-        public List<Galvefen.Model.Frtb.FrtbCurverates> SelectFrtbCurveratesPage(Galvefen.Foundation.Condition.Condition co)
+        public List<Ats.Model.Frtb.FrtbCurverates> SelectFrtbCurveratesPage(Ats.Foundation.Condition.Condition co)
         {
-            List<Galvefen.Model.Frtb.FrtbCurverates> li = new List<Galvefen.Model.Frtb.FrtbCurverates>();
+            List<Ats.Model.Frtb.FrtbCurverates> li = new List<Ats.Model.Frtb.FrtbCurverates>();
             try
             {
-                Galvefen.Foundation.Message.GalvefenMsg<List<Galvefen.Model.Frtb.FrtbCurverates>> aMsg = ifrtbCurveratesDALServer.SelectPage(co);
+                Ats.Foundation.Message.AtsMsg<List<Ats.Model.Frtb.FrtbCurverates>> aMsg = ifrtbCurveratesDALServer.SelectPage(co);
                 if (WebServicesHelper.CheckResult(aMsg.Header))
                 {
                     li = aMsg.Body;
@@ -351,7 +351,7 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
             }
             if (li == null)
             {
-                li = new List<Galvefen.Model.Frtb.FrtbCurverates>();
+                li = new List<Ats.Model.Frtb.FrtbCurverates>();
             }
             return li;
         }
@@ -359,18 +359,18 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// Matches shortName against Curveid. Empty input returns null without a query, and only
         /// the first match is kept.
         /// </summary>
-        public Galvefen.Model.Frtb.FrtbCurverates SelectFrtbCurveratesByShortName(string shortName)
+        public Ats.Model.Frtb.FrtbCurverates SelectFrtbCurveratesByShortName(string shortName)
         {
-            Galvefen.Model.Frtb.FrtbCurverates obj = null;
-            List<Galvefen.Model.Frtb.FrtbCurverates> li = new List<Galvefen.Model.Frtb.FrtbCurverates>();
+            Ats.Model.Frtb.FrtbCurverates obj = null;
+            List<Ats.Model.Frtb.FrtbCurverates> li = new List<Ats.Model.Frtb.FrtbCurverates>();
             if (!string.IsNullOrEmpty(shortName))
             {
                 try
                 {
-                    Galvefen.Foundation.Condition.Condition co = new Galvefen.Foundation.Condition.Condition();
+                    Ats.Foundation.Condition.Condition co = new Ats.Foundation.Condition.Condition();
                     co.TableName = @"FrtbCurverates";
                     co.AndCondition(@"Curveid",shortName);
-                    Galvefen.Foundation.Message.GalvefenMsg<List<Galvefen.Model.Frtb.FrtbCurverates>> aMsg = ifrtbCurveratesDALServer.Select(co);
+                    Ats.Foundation.Message.AtsMsg<List<Ats.Model.Frtb.FrtbCurverates>> aMsg = ifrtbCurveratesDALServer.Select(co);
                     if (WebServicesHelper.CheckResult(aMsg.Header))
                     {
                         li = aMsg.Body;
@@ -395,9 +395,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// <summary>
         /// Injected like the other DAL servers; unset, every call fails quietly.
         /// </summary>
-        private Galvefen.DAL.Interface.Frtb.IFrtbCurvesDALServer ifrtbCurvesDALServer;
+        private Ats.DAL.Interface.Frtb.IFrtbCurvesDALServer ifrtbCurvesDALServer;
 
-        public Galvefen.DAL.Interface.Frtb.IFrtbCurvesDALServer IFrtbCurvesDALServer
+        public Ats.DAL.Interface.Frtb.IFrtbCurvesDALServer IFrtbCurvesDALServer
         {
             get { return ifrtbCurvesDALServer; }
             set { ifrtbCurvesDALServer = value; }
@@ -405,12 +405,12 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// <summary>
         /// True only when CheckResult accepts the header.
         /// </summary>
-        public bool Insert_FrtbCurves(Galvefen.Model.Frtb.FrtbCurves po)
+        public bool Insert_FrtbCurves(Ats.Model.Frtb.FrtbCurves po)
         {
             bool flag = false;
             try
             {
-                Galvefen.Foundation.Message.GalvefenMsg<Galvefen.Model.Frtb.FrtbCurves> aMsg = ifrtbCurvesDALServer.Insert(po);
+                Ats.Foundation.Message.AtsMsg<Ats.Model.Frtb.FrtbCurves> aMsg = ifrtbCurvesDALServer.Insert(po);
                 if (WebServicesHelper.CheckResult(aMsg.Header))
                 {
                     flag = true;
@@ -425,15 +425,15 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// <summary>
         /// Deletes by Curveid alone.
         /// </summary>
-        public bool Delete_FrtbCurves(Galvefen.Model.Frtb.FrtbCurves po)
+        public bool Delete_FrtbCurves(Ats.Model.Frtb.FrtbCurves po)
         {
             bool flag = false;
             try
             {
-                Galvefen.Foundation.Condition.Condition co = new Galvefen.Foundation.Condition.Condition();
+                Ats.Foundation.Condition.Condition co = new Ats.Foundation.Condition.Condition();
                 co.TableName = @"FrtbCurves";
                 co.AndCondition(@"Curveid",po.Curveid);
-                Galvefen.Foundation.Message.GalvefenMsg<Galvefen.Model.Frtb.FrtbCurves> aMsg = ifrtbCurvesDALServer.Delete(co);
+                Ats.Foundation.Message.AtsMsg<Ats.Model.Frtb.FrtbCurves> aMsg = ifrtbCurvesDALServer.Delete(co);
                 if (WebServicesHelper.CheckResult(aMsg.Header))
                 {
                     flag = true;
@@ -448,15 +448,15 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// <summary>
         /// Matched on po.Curveid, which must be set first.
         /// </summary>
-        public bool Update_FrtbCurves(Galvefen.Model.Frtb.FrtbCurves po)
+        public bool Update_FrtbCurves(Ats.Model.Frtb.FrtbCurves po)
         {
             bool flag = false;
             try
             {
-                Galvefen.Foundation.Condition.Condition co = new Galvefen.Foundation.Condition.Condition();
+                Ats.Foundation.Condition.Condition co = new Ats.Foundation.Condition.Condition();
                 co.TableName = @"FrtbCurves";
                 co.AndCondition(@"Curveid",po.Curveid);
-                Galvefen.Foundation.Message.GalvefenMsg<Galvefen.Model.Frtb.FrtbCurves> aMsg = ifrtbCurvesDALServer.Update(po, co);
+                Ats.Foundation.Message.AtsMsg<Ats.Model.Frtb.FrtbCurves> aMsg = ifrtbCurvesDALServer.Update(po, co);
                 if (WebServicesHelper.CheckResult(aMsg.Header))
                 {
                     flag = true;
@@ -471,14 +471,14 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// <summary>
         /// Errors go to the console only, and a null body becomes an empty list.
         /// </summary>
-        public List<Galvefen.Model.Frtb.FrtbCurves> SelectFrtbCurves()
+        public List<Ats.Model.Frtb.FrtbCurves> SelectFrtbCurves()
         {
-            List<Galvefen.Model.Frtb.FrtbCurves> li = new List<Galvefen.Model.Frtb.FrtbCurves>();
+            List<Ats.Model.Frtb.FrtbCurves> li = new List<Ats.Model.Frtb.FrtbCurves>();
             try
             {
-                Galvefen.Foundation.Condition.Condition co = new Galvefen.Foundation.Condition.Condition();
+                Ats.Foundation.Condition.Condition co = new Ats.Foundation.Condition.Condition();
                 co.TableName = @"FrtbCurves";
-                Galvefen.Foundation.Message.GalvefenMsg<List<Galvefen.Model.Frtb.FrtbCurves>> aMsg = ifrtbCurvesDALServer.Select(co);
+                Ats.Foundation.Message.AtsMsg<List<Ats.Model.Frtb.FrtbCurves>> aMsg = ifrtbCurvesDALServer.Select(co);
                 if (WebServicesHelper.CheckResult(aMsg.Header))
                 {
                     li = aMsg.Body;
@@ -490,7 +490,7 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
             }
             if (li == null)
             {
-                li = new List<Galvefen.Model.Frtb.FrtbCurves>();
+                li = new List<Ats.Model.Frtb.FrtbCurves>();
             }
             return li;
         }
@@ -498,12 +498,12 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// <summary>
         /// Reads "Counts" and gives 0 on any failure.
         /// </summary>
-        public int SelectFrtbCurvesCount(Galvefen.Foundation.Condition.Condition co)
+        public int SelectFrtbCurvesCount(Ats.Foundation.Condition.Condition co)
         {
             int counts = 0;
             try
             {
-                Galvefen.Foundation.Message.GalvefenMsg<Dictionary<string,int>> aMsg = ifrtbCurvesDALServer.SelectCount(co);
+                Ats.Foundation.Message.AtsMsg<Dictionary<string,int>> aMsg = ifrtbCurvesDALServer.SelectCount(co);
                 if (WebServicesHelper.CheckResult(aMsg.Header))
                 {
                     counts = aMsg.Body["Counts"];
@@ -519,12 +519,12 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// <summary>
         /// A failure gives an empty list.
         /// </summary>
-        public List<Galvefen.Model.Frtb.FrtbCurves> SelectFrtbCurvesPage(Galvefen.Foundation.Condition.Condition co)
+        public List<Ats.Model.Frtb.FrtbCurves> SelectFrtbCurvesPage(Ats.Foundation.Condition.Condition co)
         {
-            List<Galvefen.Model.Frtb.FrtbCurves> li = new List<Galvefen.Model.Frtb.FrtbCurves>();
+            List<Ats.Model.Frtb.FrtbCurves> li = new List<Ats.Model.Frtb.FrtbCurves>();
             try
             {
-                Galvefen.Foundation.Message.GalvefenMsg<List<Galvefen.Model.Frtb.FrtbCurves>> aMsg = ifrtbCurvesDALServer.SelectPage(co);
+                Ats.Foundation.Message.AtsMsg<List<Ats.Model.Frtb.FrtbCurves>> aMsg = ifrtbCurvesDALServer.SelectPage(co);
                 if (WebServicesHelper.CheckResult(aMsg.Header))
                 {
                     li = aMsg.Body;
@@ -536,7 +536,7 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
             }
             if (li == null)
             {
-                li = new List<Galvefen.Model.Frtb.FrtbCurves>();
+                li = new List<Ats.Model.Frtb.FrtbCurves>();
             }
             return li;
         }
@@ -544,18 +544,18 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
         /// Matches shortName against Curveid. Empty input returns null without a query, and the
         /// first match is returned.
         /// </summary>
-        public Galvefen.Model.Frtb.FrtbCurves SelectFrtbCurvesByShortName(string shortName)
+        public Ats.Model.Frtb.FrtbCurves SelectFrtbCurvesByShortName(string shortName)
         {
-            Galvefen.Model.Frtb.FrtbCurves obj = null;
-            List<Galvefen.Model.Frtb.FrtbCurves> li = new List<Galvefen.Model.Frtb.FrtbCurves>();
+            Ats.Model.Frtb.FrtbCurves obj = null;
+            List<Ats.Model.Frtb.FrtbCurves> li = new List<Ats.Model.Frtb.FrtbCurves>();
             if (!string.IsNullOrEmpty(shortName))
             {
                 try
                 {
-                    Galvefen.Foundation.Condition.Condition co = new Galvefen.Foundation.Condition.Condition();
+                    Ats.Foundation.Condition.Condition co = new Ats.Foundation.Condition.Condition();
                     co.TableName = @"FrtbCurves";
                     co.AndCondition(@"Curveid",shortName);
-                    Galvefen.Foundation.Message.GalvefenMsg<List<Galvefen.Model.Frtb.FrtbCurves>> aMsg = ifrtbCurvesDALServer.Select(co);
+                    Ats.Foundation.Message.AtsMsg<List<Ats.Model.Frtb.FrtbCurves>> aMsg = ifrtbCurvesDALServer.Select(co);
                     if (WebServicesHelper.CheckResult(aMsg.Header))
                     {
                         li = aMsg.Body;
