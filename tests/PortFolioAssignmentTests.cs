@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Ats.DAL.Memory;
 using Ats.Foundation.Condition;
 using Ats.Model.Frtb;
@@ -26,6 +27,33 @@ namespace Brivalin.Plugin.Quariro.Frtb.Tests
             Assert.True(service.Delete_FrtbPortfolios(changed));
             Assert.Null(service.SelectFrtbPortfoliosByShortName("P2"));
             Assert.Single(service.SelectFrtbPortfolios());
+        }
+
+        [Fact]
+        public void Desks_are_saved_found_updated_counted_and_deleted()
+        {
+            PortFolioAssignmentBLLService service = new PortFolioAssignmentBLLService { IFrtbDesksDALServer = new FrtbDesksDALServer() };
+            Crud.Check("DeskId", k => new FrtbDesks { DeskId = k }, service.Insert_FrtbDesks,
+                service.SelectFrtbDesksByShortName, service.Update_FrtbDesks, service.SelectFrtbDesksCount, service.Delete_FrtbDesks);
+        }
+
+        [Fact]
+        public void Desk_folders_are_replaced_and_deleted_a_desk_at_a_time()
+        {
+            PortFolioAssignmentBLLService service = new PortFolioAssignmentBLLService { IFrtbDeskFoldersDALServer = new FrtbDeskFoldersDALServer() };
+            Crud.Check("DeskId", k => new FrtbDeskFolders { DeskId = k }, service.Insert_FrtbDeskFolders,
+                service.SelectFrtbDeskFoldersByShortName, service.Update_FrtbDeskFolders, service.SelectFrtbDeskFoldersCount, service.Delete_FrtbDeskFolders);
+
+            FrtbDeskFolders other = service.SelectFrtbDeskFoldersByShortName("2");
+            service.Insert_FrtbDeskFolders(new FrtbDeskFolders { DeskId = "D1" });
+            service.Insert_FrtbDeskFolders(new FrtbDeskFolders { DeskId = "D1" });
+            FrtbDeskFolders saved = new FrtbDeskFolders { DeskId = "D1" };
+            Assert.True(service.UpdateBatch_FrtbDeskFolders(new List<FrtbDeskFolders> { saved }, "D1"));
+            Assert.Equal(new[] { other, saved }, service.SelectFrtbDeskFolders());
+
+            service.Insert_FrtbDeskFolders(new FrtbDeskFolders { DeskId = "D1" });
+            Assert.True(service.Delete_FrtbDeskFolders(saved));
+            Assert.Equal(new[] { other }, service.SelectFrtbDeskFolders());
         }
     }
 }
