@@ -1,28 +1,18 @@
 using System.Collections.Generic;
-using Ats.DAL.Memory;
 using Ats.Foundation.Condition;
 using Ats.Model;
 using Ats.Model.DataManager.StaticData;
 using Ats.Model.DX;
 using Ats.Model.Frtb;
 using Brivalin.Plugin.Quariro.Frtb.CurveAssignment;
+using Brivalin.Plugin.Quariro.Frtb.Example;
 using Xunit;
 
 namespace Brivalin.Plugin.Quariro.Frtb.Tests
 {
     public class CurveAssignTests
     {
-        private readonly CurveAssignBLLService service = new CurveAssignBLLService
-        {
-            iFloatingratesDALServer = new FloatingratesDALServer(),
-            ICurrencyDALServer = new CurrencyDALServer(),
-            IPairDALServer = new PairDALServer(),
-            IFrtbCurvesDALServer = new FrtbCurvesDALServer(),
-            IVolatilitiesDALServer = new DxVolatilitiesDALServer(),
-            ISaFxParamsDALServer = new SaFxParamsDALServer(),
-            ISaBondParamsDALServer = new SaBondParamsDALServer(),
-            ISaSwapParamsDALServer = new SaSwapParamsDALServer()
-        };
+        private readonly CurveAssignBLLService service = new Host().CurveAssign;
 
         private static List<decimal?> Numbers(List<SaFxParams> rules)
         {

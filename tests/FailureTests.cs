@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using Ats.DAL.Memory;
 using Ats.Foundation.Condition;
 using Ats.Model.Frtb;
 using Brivalin.Plugin.Quariro.Frtb.CurveAssignment;
 using Brivalin.Plugin.Quariro.Frtb.CurveManagement;
+using Brivalin.Plugin.Quariro.Frtb.Example;
 using Brivalin.Plugin.Quariro.Frtb.PortFolioAssignment;
 using Brivalin.Plugin.Quariro.Frtb.SAReport;
 using Xunit;
@@ -33,14 +33,14 @@ namespace Brivalin.Plugin.Quariro.Frtb.Tests
         [Fact]
         public void A_failed_DAL_answer_gives_zero_an_empty_page_or_null()
         {
-            CurveManagementBLLService curves = new CurveManagementBLLService { IFrtbCurvesDALServer = new FrtbCurvesDALServer() };
+            CurveManagementBLLService curves = new Host().CurveManagement;
             curves.Insert_FrtbCurves(new FrtbCurves { Curveid = "C1" });
             Condition co = new Condition();
             co.AndCondition("Missing", "C1");
             Assert.Equal(0, curves.SelectFrtbCurvesCount(co));
             Assert.Empty(curves.SelectFrtbCurvesPage(co));
 
-            CurveAssignBLLService curveAssign = new CurveAssignBLLService { ISaFxParamsDALServer = new SaFxParamsDALServer() };
+            CurveAssignBLLService curveAssign = new Host().CurveAssign;
             curveAssign.Insert_SaFxParams(new SaFxParams { SeqNum = 1 });
             Assert.Null(curveAssign.SelectSaFxParamsByShortName("one"));
         }
@@ -48,33 +48,11 @@ namespace Brivalin.Plugin.Quariro.Frtb.Tests
         [Fact]
         public void An_empty_key_finds_nothing_without_asking_the_DAL()
         {
-            CurveAssignBLLService curveAssign = new CurveAssignBLLService
-            {
-                ISaFxParamsDALServer = new SaFxParamsDALServer(),
-                ISaBondParamsDALServer = new SaBondParamsDALServer(),
-                ISaSwapParamsDALServer = new SaSwapParamsDALServer()
-            };
-            CurveManagementBLLService curves = new CurveManagementBLLService
-            {
-                IFrtbCurvecategoryDALServer = new FrtbCurvecategoryDALServer(),
-                IFrtbCurveratesDALServer = new FrtbCurveratesDALServer(),
-                IFrtbCurvesDALServer = new FrtbCurvesDALServer()
-            };
-            PortFolioAssignmentBLLService portfolios = new PortFolioAssignmentBLLService
-            {
-                IFrtbPortfoliosDALServer = new FrtbPortfoliosDALServer(),
-                IFrtbDesksDALServer = new FrtbDesksDALServer(),
-                IFrtbDeskFoldersDALServer = new FrtbDeskFoldersDALServer()
-            };
-            SAReportBLLService report = new SAReportBLLService
-            {
-                ISaRptPortDALServer = new SaRptPortDALServer(),
-                ISaRptDrcDALServer = new SaRptDrcDALServer(),
-                ISaRptRraoDALServer = new SaRptRraoDALServer(),
-                ISaRptSensitivityDALServer = new SaRptSensitivityDALServer(),
-                ISaRptTotalDALServer = new SaRptTotalDALServer(),
-                ISaRptExceptionDALServer = new SaRptExceptionDALServer()
-            };
+            Host host = new Host();
+            CurveAssignBLLService curveAssign = host.CurveAssign;
+            CurveManagementBLLService curves = host.CurveManagement;
+            PortFolioAssignmentBLLService portfolios = host.PortFolioAssignment;
+            SAReportBLLService report = host.SAReport;
 
             // Each table holds a row whose key is the empty value looked up, so only a lookup
             // that asks the DAL could find it.

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
-using Ats.DAL.Memory;
 using Ats.Foundation.Condition;
 using Ats.Model.Frtb;
+using Brivalin.Plugin.Quariro.Frtb.Example;
 using Brivalin.Plugin.Quariro.Frtb.PortFolioAssignment;
 using Xunit;
 
@@ -12,7 +12,7 @@ namespace Brivalin.Plugin.Quariro.Frtb.Tests
         [Fact]
         public void Portfolios_are_saved_listed_counted_found_updated_and_deleted()
         {
-            PortFolioAssignmentBLLService service = new PortFolioAssignmentBLLService { IFrtbPortfoliosDALServer = new FrtbPortfoliosDALServer() };
+            PortFolioAssignmentBLLService service = new Host().PortFolioAssignment;
 
             Assert.True(service.Insert_FrtbPortfolios(new FrtbPortfolios { PortfolioId = "P1" }));
             Assert.True(service.Insert_FrtbPortfolios(new FrtbPortfolios { PortfolioId = "P2" }));
@@ -32,7 +32,7 @@ namespace Brivalin.Plugin.Quariro.Frtb.Tests
         [Fact]
         public void Desks_are_saved_found_updated_counted_and_deleted()
         {
-            PortFolioAssignmentBLLService service = new PortFolioAssignmentBLLService { IFrtbDesksDALServer = new FrtbDesksDALServer() };
+            PortFolioAssignmentBLLService service = new Host().PortFolioAssignment;
             Crud.Check("DeskId", k => new FrtbDesks { DeskId = k }, service.Insert_FrtbDesks,
                 service.SelectFrtbDesksByShortName, service.Update_FrtbDesks, service.SelectFrtbDesksCount, service.Delete_FrtbDesks);
         }
@@ -40,7 +40,7 @@ namespace Brivalin.Plugin.Quariro.Frtb.Tests
         [Fact]
         public void Desk_folders_are_replaced_and_deleted_a_desk_at_a_time()
         {
-            PortFolioAssignmentBLLService service = new PortFolioAssignmentBLLService { IFrtbDeskFoldersDALServer = new FrtbDeskFoldersDALServer() };
+            PortFolioAssignmentBLLService service = new Host().PortFolioAssignment;
             Crud.Check("DeskId", k => new FrtbDeskFolders { DeskId = k }, service.Insert_FrtbDeskFolders,
                 service.SelectFrtbDeskFoldersByShortName, service.Update_FrtbDeskFolders, service.SelectFrtbDeskFoldersCount, service.Delete_FrtbDeskFolders);
 

@@ -1,6 +1,5 @@
-using Ats.DAL.Memory;
 using Ats.Model.Frtb;
-using Brivalin.Plugin.Quariro.Frtb.PortFolioAssignment;
+using Brivalin.Plugin.Quariro.Frtb.Example;
 using Brivalin.Plugin.Quariro.Frtb.SAReport;
 using Xunit;
 
@@ -8,30 +7,21 @@ namespace Brivalin.Plugin.Quariro.Frtb.Tests
 {
     public class SAReportTests
     {
-        private readonly SAReportBLLService service = new SAReportBLLService
+        private readonly Host host = new Host();
+        private readonly SAReportBLLService service;
+
+        public SAReportTests()
         {
-            IFrtbPortfoliosDALServer = new FrtbPortfoliosDALServer(),
-            IFrtbDesksDALServer = new FrtbDesksDALServer(),
-            ISaRptPortDALServer = new SaRptPortDALServer(),
-            ISaRptDrcDALServer = new SaRptDrcDALServer(),
-            ISaRptRraoDALServer = new SaRptRraoDALServer(),
-            ISaRptSensitivityDALServer = new SaRptSensitivityDALServer(),
-            ISaRptTotalDALServer = new SaRptTotalDALServer(),
-            ISaRptExceptionDALServer = new SaRptExceptionDALServer()
-        };
+            service = host.SAReport;
+        }
 
         [Fact]
         public void Portfolios_and_desks_saved_for_assignment_are_listed_for_the_report()
         {
-            PortFolioAssignmentBLLService assignment = new PortFolioAssignmentBLLService
-            {
-                IFrtbPortfoliosDALServer = service.IFrtbPortfoliosDALServer,
-                IFrtbDesksDALServer = service.IFrtbDesksDALServer
-            };
             FrtbPortfolios portfolio = new FrtbPortfolios { PortfolioId = "BANKING" };
             FrtbDesks desk = new FrtbDesks { DeskId = "FX-DESK" };
-            assignment.Insert_FrtbPortfolios(portfolio);
-            assignment.Insert_FrtbDesks(desk);
+            host.PortFolioAssignment.Insert_FrtbPortfolios(portfolio);
+            host.PortFolioAssignment.Insert_FrtbDesks(desk);
 
             Assert.Same(portfolio, Assert.Single(service.SelectFrtbPortfolios()));
             Assert.Same(desk, Assert.Single(service.SelectFrtbDesks()));
