@@ -33,16 +33,15 @@ namespace Brivalin.Plugin.Quariro.Frtb.Tests
         [Fact]
         public void A_failed_DAL_answer_gives_zero_an_empty_page_or_null()
         {
-            CurveManagementBLLService curves = new Host().CurveManagement;
-            curves.Insert_FrtbCurves(new FrtbCurves { Curveid = "C1" });
+            Host host = new Host();
+            host.CurveManagement.Insert_FrtbCurves(new FrtbCurves { Curveid = "C1" });
             Condition co = new Condition();
             co.AndCondition("Missing", "C1");
-            Assert.Equal(0, curves.SelectFrtbCurvesCount(co));
-            Assert.Empty(curves.SelectFrtbCurvesPage(co));
+            Assert.Equal(0, host.CurveManagement.SelectFrtbCurvesCount(co));
+            Assert.Empty(host.CurveManagement.SelectFrtbCurvesPage(co));
 
-            CurveAssignBLLService curveAssign = new Host().CurveAssign;
-            curveAssign.Insert_SaFxParams(new SaFxParams { SeqNum = 1 });
-            Assert.Null(curveAssign.SelectSaFxParamsByShortName("one"));
+            host.CurveAssign.Insert_SaFxParams(new SaFxParams { SeqNum = 1 });
+            Assert.Null(host.CurveAssign.SelectSaFxParamsByShortName("one"));
         }
 
         [Fact]
