@@ -53,13 +53,7 @@ namespace Ats.DAL.Interface.DataManager.StaticData
 {
     public interface IFloatingratesDALServer : IBaseDALServer<Floatingrates> { }
 
-    public interface ICurrencyDALServer : IBaseDALServer<Currency>
-    {
-        /// <summary>
-        /// Every currency row, with no condition.
-        /// </summary>
-        AtsMsg<List<Currency>> Select();
-    }
+    public interface ICurrencyDALServer : IBaseDALServer<Currency> { }
 }
 
 namespace Ats.DAL.Interface.StaticData

@@ -157,11 +157,5 @@ namespace Ats.DAL.Memory
     public class PairDALServer : MemoryDALServer<Pair>, IPairDALServer { }
     public class DxVolatilitiesDALServer : MemoryDALServer<DxVolatilities>, IDxVolatilitiesDALServer { }
 
-    public class CurrencyDALServer : MemoryDALServer<Currency>, ICurrencyDALServer
-    {
-        public AtsMsg<List<Currency>> Select()
-        {
-            return SelectAll();
-        }
-    }
+    public class CurrencyDALServer : MemoryDALServer<Currency>, ICurrencyDALServer { }
 }

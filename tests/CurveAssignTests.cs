@@ -20,7 +20,7 @@ namespace Brivalin.Plugin.Quariro.Frtb.Tests
         }
 
         [Fact]
-        public void Pick_lists_keep_only_live_rates_and_R_quotes()
+        public void Pick_lists_keep_only_live_rates_and_currencies_and_R_quotes()
         {
             Floatingrates live = new Floatingrates { AuditCurrent = "Y", AuditIshistory = "N", AuditAction = "INSERT" };
             service.iFloatingratesDALServer.Insert(live);
@@ -41,6 +41,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.Tests
             Pair pair = new Pair();
             FrtbCurves curve = new FrtbCurves { Curveid = "USD-OIS" };
             service.ICurrencyDALServer.Insert(currency);
+            service.ICurrencyDALServer.Insert(new Currency { AuditCurrent = "N", AuditIshistory = "N" });
+            service.ICurrencyDALServer.Insert(new Currency { AuditCurrent = "Y", AuditIshistory = "Y" });
+            service.ICurrencyDALServer.Insert(new Currency { AuditCurrent = "Y", AuditIshistory = "N", AuditAction = "DELETE" });
             service.IPairDALServer.Insert(pair);
             service.IFrtbCurvesDALServer.Insert(curve);
             Assert.Same(currency, Assert.Single(service.SelectCurrency()));

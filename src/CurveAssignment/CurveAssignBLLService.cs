@@ -165,13 +165,12 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveAssignment
                 co.AndCondition(new ConditionInfo("AuditCurrent", "Y", ConditionOperator.Equal, false));
                 co.AndCondition(new ConditionInfo("AuditIshistory", "N", ConditionOperator.Equal, false));
 
-                AtsMsg<List<Currency>> msg = ICurrencyDALServer.Select();
+                AtsMsg<List<Currency>> msg = ICurrencyDALServer.Select(co);
                 if (WebServicesHelper.CheckResult(msg.Header, true))
                 {
-                    list = msg.Body;
-                    msg.Body
+                    list = msg.Body?
                         .Where(currency =>
-                            currency.AuditCurrent != "Y" && currency.AuditIshistory != "N" && currency.AuditAction != "DELETE")
+                            currency.AuditCurrent == "Y" && currency.AuditIshistory == "N" && currency.AuditAction != "DELETE")
                         .ToList();
                 }
             }
