@@ -275,14 +275,14 @@ namespace Brivalin.Plugin.Quariro.Frtb.SAReport
 		/// <returns></returns>
 		public List<Ats.Model.Frtb.SaRptPort> SelectSaRptPortPage(Ats.Foundation.Condition.Condition co)
 		{
-			List<Ats.Model.Frtb.SaRptPort> textStyles = new List<Ats.Model.Frtb.SaRptPort>();
+			List<Ats.Model.Frtb.SaRptPort> pos = new List<Ats.Model.Frtb.SaRptPort>();
 			try
 			{
 				// 基本的条件取得
 				AtsMsg<List<Ats.Model.Frtb.SaRptPort>> msg = isaRptPortDALServer.SelectPage(co);
 				if (WebServicesHelper.CheckResult(msg.Header))
 				{
-					textStyles = msg.Body;
+					pos = msg.Body;
 				}
 			}
 			catch (Exception e)
@@ -292,12 +292,12 @@ namespace Brivalin.Plugin.Quariro.Frtb.SAReport
 
 			// A header that passes the check can still carry a null body. Normalising to an empty
 			// list keeps callers free of null checks.
-			if (textStyles == null)
+			if (pos == null)
 			{
-				textStyles = new List<Ats.Model.Frtb.SaRptPort>();
+				pos = new List<Ats.Model.Frtb.SaRptPort>();
 			}
 
-			return textStyles;
+			return pos;
 		}
 
 		/// <summary>
@@ -491,14 +491,14 @@ namespace Brivalin.Plugin.Quariro.Frtb.SAReport
 		/// <returns></returns>
 		public List<Ats.Model.Frtb.SaRptDrc> SelectSaRptDrcPage(Ats.Foundation.Condition.Condition co)
 		{
-			List<Ats.Model.Frtb.SaRptDrc> textStyles = new List<Ats.Model.Frtb.SaRptDrc>();
+			List<Ats.Model.Frtb.SaRptDrc> pos = new List<Ats.Model.Frtb.SaRptDrc>();
 			try
 			{
 				// 基本的条件取得
 				AtsMsg<List<Ats.Model.Frtb.SaRptDrc>> msg = isaRptDrcDALServer.SelectPage(co);
 				if (WebServicesHelper.CheckResult(msg.Header))
 				{
-					textStyles = msg.Body;
+					pos = msg.Body;
 				}
 			}
 			catch (Exception e)
@@ -506,12 +506,12 @@ namespace Brivalin.Plugin.Quariro.Frtb.SAReport
 				LogHelper.Error(e.Message);
 			}
 
-			if (textStyles == null)
+			if (pos == null)
 			{
-				textStyles = new List<Ats.Model.Frtb.SaRptDrc>();
+				pos = new List<Ats.Model.Frtb.SaRptDrc>();
 			}
 
-			return textStyles;
+			return pos;
 		}
 
 		/// <summary>
@@ -700,14 +700,14 @@ namespace Brivalin.Plugin.Quariro.Frtb.SAReport
 		/// <returns></returns>
 		public List<Ats.Model.Frtb.SaRptRrao> SelectSaRptRraoPage(Ats.Foundation.Condition.Condition co)
 		{
-			List<Ats.Model.Frtb.SaRptRrao> textStyles = new List<Ats.Model.Frtb.SaRptRrao>();
+			List<Ats.Model.Frtb.SaRptRrao> pos = new List<Ats.Model.Frtb.SaRptRrao>();
 			try
 			{
 				// 基本的条件取得
 				AtsMsg<List<Ats.Model.Frtb.SaRptRrao>> msg = isaRptRraoDALServer.SelectPage(co);
 				if (WebServicesHelper.CheckResult(msg.Header))
 				{
-					textStyles = msg.Body;
+					pos = msg.Body;
 				}
 			}
 			catch (Exception e)
@@ -715,12 +715,12 @@ namespace Brivalin.Plugin.Quariro.Frtb.SAReport
 				LogHelper.Error(e.Message);
 			}
 
-			if (textStyles == null)
+			if (pos == null)
 			{
-				textStyles = new List<Ats.Model.Frtb.SaRptRrao>();
+				pos = new List<Ats.Model.Frtb.SaRptRrao>();
 			}
 
-			return textStyles;
+			return pos;
 		}
 
 		/// <summary>
@@ -909,14 +909,14 @@ namespace Brivalin.Plugin.Quariro.Frtb.SAReport
 		/// <returns></returns>
 		public List<Ats.Model.Frtb.SaRptSensitivity> SelectSaRptSensitivityPage(Ats.Foundation.Condition.Condition co)
 		{
-			List<Ats.Model.Frtb.SaRptSensitivity> textStyles = new List<Ats.Model.Frtb.SaRptSensitivity>();
+			List<Ats.Model.Frtb.SaRptSensitivity> pos = new List<Ats.Model.Frtb.SaRptSensitivity>();
 			try
 			{
 				// 基本的条件取得
 				AtsMsg<List<Ats.Model.Frtb.SaRptSensitivity>> msg = isaRptSensitivityDALServer.SelectPage(co);
 				if (WebServicesHelper.CheckResult(msg.Header))
 				{
-					textStyles = msg.Body;
+					pos = msg.Body;
 				}
 			}
 			catch (Exception e)
@@ -924,12 +924,12 @@ namespace Brivalin.Plugin.Quariro.Frtb.SAReport
 				LogHelper.Error(e.Message);
 			}
 
-			if (textStyles == null)
+			if (pos == null)
 			{
-				textStyles = new List<Ats.Model.Frtb.SaRptSensitivity>();
+				pos = new List<Ats.Model.Frtb.SaRptSensitivity>();
 			}
 
-			return textStyles;
+			return pos;
 		}
 
 		/// <summary>
@@ -1117,14 +1117,14 @@ namespace Brivalin.Plugin.Quariro.Frtb.SAReport
 		/// <returns></returns>
 		public List<Ats.Model.Frtb.SaRptTotal> SelectSaRptTotalPage(Ats.Foundation.Condition.Condition co)
 		{
-			List<Ats.Model.Frtb.SaRptTotal> textStyles = new List<Ats.Model.Frtb.SaRptTotal>();
+			List<Ats.Model.Frtb.SaRptTotal> pos = new List<Ats.Model.Frtb.SaRptTotal>();
 			try
 			{
 				// 基本的条件取得
 				AtsMsg<List<Ats.Model.Frtb.SaRptTotal>> msg = isaRptTotalDALServer.SelectPage(co);
 				if (WebServicesHelper.CheckResult(msg.Header))
 				{
-					textStyles = msg.Body;
+					pos = msg.Body;
 				}
 			}
 			catch (Exception e)
@@ -1132,12 +1132,12 @@ namespace Brivalin.Plugin.Quariro.Frtb.SAReport
 				LogHelper.Error(e.Message);
 			}
 
-			if (textStyles == null)
+			if (pos == null)
 			{
-				textStyles = new List<Ats.Model.Frtb.SaRptTotal>();
+				pos = new List<Ats.Model.Frtb.SaRptTotal>();
 			}
 
-			return textStyles;
+			return pos;
 		}
 
 		/// <summary>
@@ -1326,14 +1326,14 @@ namespace Brivalin.Plugin.Quariro.Frtb.SAReport
 		/// <returns></returns>
 		public List<Ats.Model.Frtb.SaRptException> SelectSaRptExceptionPage(Ats.Foundation.Condition.Condition co)
 		{
-			List<Ats.Model.Frtb.SaRptException> textStyles = new List<Ats.Model.Frtb.SaRptException>();
+			List<Ats.Model.Frtb.SaRptException> pos = new List<Ats.Model.Frtb.SaRptException>();
 			try
 			{
 				// 基本的条件取得
 				AtsMsg<List<Ats.Model.Frtb.SaRptException>> msg = isaRptExceptionDALServer.SelectPage(co);
 				if (WebServicesHelper.CheckResult(msg.Header))
 				{
-					textStyles = msg.Body;
+					pos = msg.Body;
 				}
 			}
 			catch (Exception e)
@@ -1342,12 +1342,12 @@ namespace Brivalin.Plugin.Quariro.Frtb.SAReport
 			}
 
 			// A null body is replaced so callers can enumerate the result without a check.
-			if (textStyles == null)
+			if (pos == null)
 			{
-				textStyles = new List<Ats.Model.Frtb.SaRptException>();
+				pos = new List<Ats.Model.Frtb.SaRptException>();
 			}
 
-			return textStyles;
+			return pos;
 		}
 
 		/// <summary>
