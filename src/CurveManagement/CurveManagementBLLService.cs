@@ -40,9 +40,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
                     flag = true;
                 }
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                Brivalin.Common.LogHelper.Error(eee);
+                Brivalin.Common.LogHelper.Error(ex);
             }
             return flag;
         }
@@ -63,9 +63,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
                     flag = true;
                 }
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                Brivalin.Common.LogHelper.Error(eee);
+                Brivalin.Common.LogHelper.Error(ex);
             }
             return flag;
         }
@@ -87,9 +87,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
                     flag = true;
                 }
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                Brivalin.Common.LogHelper.Error(eee);
+                Brivalin.Common.LogHelper.Error(ex);
             }
             return flag;
         }
@@ -109,11 +109,11 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
                     li = aMsg.Body;
                 }
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
                 // Errors here go to the console rather than LogHelper, so they do not reach the
                 // log.
-                System.Console.WriteLine(eee.Message);
+                System.Console.WriteLine(ex.Message);
             }
             // The DAL may give a null body; it is turned into an empty list so callers never get
             // null.
@@ -139,9 +139,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
                     counts = aMsg.Body["Counts"];
                 }
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                Brivalin.Common.LogHelper.Error(eee.Message);
+                Brivalin.Common.LogHelper.Error(ex.Message);
             }
             return counts;
         }
@@ -161,9 +161,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
                     li = aMsg.Body;
                 }
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                Brivalin.Common.LogHelper.Error(eee.Message);
+                Brivalin.Common.LogHelper.Error(ex.Message);
             }
             if (li == null)
             {
@@ -192,9 +192,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
                         li = aMsg.Body;
                     }
                 }
-                catch (Exception eee)
+                catch (Exception ex)
                 {
-                    Brivalin.Common.LogHelper.Error(eee.Message);
+                    Brivalin.Common.LogHelper.Error(ex.Message);
                 }
             }
             // Returns the first match only; any further matches are dropped, so order comes from
@@ -234,9 +234,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
                     flag = true;
                 }
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                Brivalin.Common.LogHelper.Error(eee);
+                Brivalin.Common.LogHelper.Error(ex);
             }
             return flag;
         }
@@ -257,9 +257,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
                     flag = true;
                 }
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                Brivalin.Common.LogHelper.Error(eee);
+                Brivalin.Common.LogHelper.Error(ex);
             }
             return flag;
         }
@@ -280,9 +280,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
                     flag = true;
                 }
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                Brivalin.Common.LogHelper.Error(eee);
+                Brivalin.Common.LogHelper.Error(ex);
             }
             return flag;
         }
@@ -302,9 +302,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
                     li = aMsg.Body;
                 }
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                System.Console.WriteLine(eee.Message);
+                System.Console.WriteLine(ex.Message);
             }
             if (li == null)
             {
@@ -327,9 +327,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
                     counts = aMsg.Body["Counts"];
                 }
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                Brivalin.Common.LogHelper.Error(eee.Message);
+                Brivalin.Common.LogHelper.Error(ex.Message);
             }
             return counts;
         }
@@ -345,9 +345,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
                     li = aMsg.Body;
                 }
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                Brivalin.Common.LogHelper.Error(eee.Message);
+                Brivalin.Common.LogHelper.Error(ex.Message);
             }
             if (li == null)
             {
@@ -376,9 +376,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
                         li = aMsg.Body;
                     }
                 }
-                catch (Exception eee)
+                catch (Exception ex)
                 {
-                    Brivalin.Common.LogHelper.Error(eee.Message);
+                    Brivalin.Common.LogHelper.Error(ex.Message);
                 }
             }
             if (li != null && li.Count > 0)
@@ -416,9 +416,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
                     flag = true;
                 }
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                Brivalin.Common.LogHelper.Error(eee);
+                Brivalin.Common.LogHelper.Error(ex);
             }
             return flag;
         }
@@ -439,9 +439,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
                     flag = true;
                 }
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                Brivalin.Common.LogHelper.Error(eee);
+                Brivalin.Common.LogHelper.Error(ex);
             }
             return flag;
         }
@@ -462,9 +462,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
                     flag = true;
                 }
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                Brivalin.Common.LogHelper.Error(eee);
+                Brivalin.Common.LogHelper.Error(ex);
             }
             return flag;
         }
@@ -484,9 +484,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
                     li = aMsg.Body;
                 }
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                System.Console.WriteLine(eee.Message);
+                System.Console.WriteLine(ex.Message);
             }
             if (li == null)
             {
@@ -509,9 +509,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
                     counts = aMsg.Body["Counts"];
                 }
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                Brivalin.Common.LogHelper.Error(eee.Message);
+                Brivalin.Common.LogHelper.Error(ex.Message);
             }
             return counts;
         }
@@ -530,9 +530,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
                     li = aMsg.Body;
                 }
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                Brivalin.Common.LogHelper.Error(eee.Message);
+                Brivalin.Common.LogHelper.Error(ex.Message);
             }
             if (li == null)
             {
@@ -561,9 +561,9 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveManagement
                         li = aMsg.Body;
                     }
                 }
-                catch (Exception eee)
+                catch (Exception ex)
                 {
-                    Brivalin.Common.LogHelper.Error(eee.Message);
+                    Brivalin.Common.LogHelper.Error(ex.Message);
                 }
             }
             if (li != null && li.Count > 0)
