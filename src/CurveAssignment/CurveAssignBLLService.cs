@@ -197,9 +197,6 @@ namespace Brivalin.Plugin.Quariro.Frtb.CurveAssignment
 
             try
             {
-                Condition co = new Condition();
-                co.TableName = "Pair";
-
                 AtsMsg<List<Pair>> msg = pairDALServer.SelectAll();
                 if (WebServicesHelper.CheckResult(msg.Header, true))
                 {
